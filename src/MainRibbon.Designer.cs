@@ -165,5 +165,10 @@ namespace elrivan
         private Microsoft.Office.Tools.Ribbon.RibbonTab tabNewMessage;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group3;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group4;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnContact;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnTest;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSetting;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnreLogin;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnContactInner;
     }
 }

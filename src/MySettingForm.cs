@@ -45,7 +45,7 @@ namespace elrivan
                 {
                     System.IO.Directory.CreateDirectory(dd);
                     string mail = DataUtils.CurrentLoginMail;
-                    DavyLog.WriteLog_day(mail + " - 创建日志路径成功.");
+                    ElnevioLog.WriteLog_day(mail + " - 创建日志路径成功.");
                 }
             }
             catch (Exception)
@@ -157,7 +157,7 @@ namespace elrivan
                 }
                 catch (Exception ex)
                 {
-                    DavyLog.WriteLog_day("同步outlook error, " + ex.ToString());
+                    ElnevioLog.WriteLog_day("同步outlook error, " + ex.ToString());
                     AntdUIutil.MessageBox(this, "错误", ex.Message, AntdUI.TType.Error);
                     return;
                 }
