@@ -67,6 +67,19 @@ namespace elrivan.Tests
                 File.Delete(file);
             }
             DataUtils.CurrentLoginMail = null;
+            DataUtils.GlobalContactsData = null;
+        }
+
+        /// <summary>The add-in's dialog has been shown: its header names the signed-in mail.</summary>
+        protected static bool Opened(Form form)
+        {
+            return form.Controls.OfType<AntdUI.PageHeader>().Single().SubText.StartsWith("(当前登录)");
+        }
+
+        /// <summary>A tree as text: each item, then its sub-items in brackets.</summary>
+        protected static string Texts(IEnumerable<AntdUI.TreeItem> items)
+        {
+            return string.Join(" ", items.Select(i => i.Text + (i.Sub.Any() ? "[" + Texts(i.Sub) + "]" : "")));
         }
 
         protected static T Field<T>(object owner, string name)
