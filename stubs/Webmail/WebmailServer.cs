@@ -134,7 +134,7 @@ namespace Webmail
             return data["users"].Children<JObject>().FirstOrDefault(u => ((string)u["mail"]).Equals(mail, StringComparison.OrdinalIgnoreCase));
         }
 
-        /// <summary>The books of the data file, then the user's buddy groups, if any, as the list "mybuddys".</summary>
+        /// <summary>The books of the data file, then the user's buddy groups, where it holds them, as the list "mybuddys".</summary>
         private string ResourceLists(JObject user)
         {
             var text = new MemoryStream();
@@ -145,7 +145,7 @@ namespace Webmail
                 {
                     WriteList(writer, book);
                 }
-                if (user["buddys"] is JArray groups && groups.Count > 0)
+                if (user["buddys"] is JArray groups)
                 {
                     WriteList(writer, new JObject
                     {

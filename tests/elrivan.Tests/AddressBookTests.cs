@@ -74,23 +74,26 @@ namespace elrivan.Tests
         }
 
         [Fact]
-        public void ABookTheWebmailDoesNotHoldLeavesItsTreeEmpty()
+        public void AnEmptyBookShowsNoDataAndSearchingItKeepsItSo()
         {
             var lisi = new Outlook(Lisi);
             XnLogin.LoginSoldetiaMail(Lisi, "ls123456");
             lisi.Compose();
-            string buddy = null;
+            string loaded = null, searched = null;
             var ui = new Ui().When<MyContactsForm>(Opened, f =>
             {
+                var buddy = Field<AntdUI.Tree>(f, "treeView_Buddy");
+                loaded = Texts(buddy.Items);
                 Field<AntdUI.Tabs>(f, "tabs_Contact").SelectedIndex = 2;
                 Field<AntdUI.Button>(f, "btn_buddy_search").PerformClick();
-                buddy = Texts(Field<AntdUI.Tree>(f, "treeView_Buddy").Items);
+                searched = Texts(buddy.Items);
                 f.Close();
             });
             ui.Run(() => lisi.Click("btnContactInner"));
 
             Assert.Empty(ui.Messages);
-            Assert.Equal("", buddy);
+            Assert.Equal("我的好友 - 无数据", loaded);
+            Assert.Equal("我的好友 - 无数据", searched);
         }
 
         [Fact]
