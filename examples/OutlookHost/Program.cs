@@ -80,7 +80,8 @@ namespace OutlookHost
         private static Form ComposeWindow(Outlook.Application outlook, Outlook.Inspector inspector, List<Button> buttons)
         {
             var mail = (Outlook.MailItem)inspector.CurrentItem;
-            var form = new Form { Text = "邮件 - 写邮件", Size = new Size(560, 300) };
+            // Beside the main window, so that both can be used without a window manager to move them.
+            var form = new Form { Text = "邮件 - 写邮件", Size = new Size(560, 300), StartPosition = FormStartPosition.Manual, Location = new Point(680, 0) };
             var fields = new Label { Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericSansSerif, 10) };
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 50 };
             top.Controls.AddRange(buttons.ToArray());

@@ -149,6 +149,20 @@ namespace AntdUI
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
         }
 
+        /// <summary>
+        /// Under Mono, Invoke on a control with no handle yet runs on the calling thread, not on the parent's
+        /// UI thread as .NET does; the settings form shows this hidden ring from a background task, so its
+        /// handle is made with its parent's, on the UI thread.
+        /// </summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null)
+            {
+                Parent.HandleCreated += (s, a) => CreateHandle();
+            }
+        }
+
         public TShapeProgress Shape { get; set; }
 
         public float Value
