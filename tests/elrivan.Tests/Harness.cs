@@ -70,6 +70,14 @@ namespace elrivan.Tests
             DataUtils.GlobalContactsData = null;
         }
 
+        /// <summary>What a user does in the login dialog.</summary>
+        protected static void LogIn(MyLoginForm form, string mail, string password)
+        {
+            Field<AntdUI.Input>(form, "tb_mail").Text = mail;
+            Field<AntdUI.Input>(form, "tb_password").Text = password;
+            Field<AntdUI.Button>(form, "btn_login").PerformClick();
+        }
+
         /// <summary>The add-in's dialog has been shown: its header names the signed-in mail.</summary>
         protected static bool Opened(Form form)
         {

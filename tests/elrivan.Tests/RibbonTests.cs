@@ -27,12 +27,7 @@ namespace elrivan.Tests
         public void ContactsInTheMainWindowShowAnErrorWhenNoAccountIsTheSignedInMail()
         {
             var outlook = new Outlook(Zhangwei);
-            var ui = new Ui().When<MyLoginForm>(f => f.Visible, f =>
-            {
-                Field<AntdUI.Input>(f, "tb_mail").Text = Lisi;
-                Field<AntdUI.Input>(f, "tb_password").Text = "ls123456";
-                Field<AntdUI.Button>(f, "btn_login").PerformClick();
-            });
+            var ui = new Ui().When<MyLoginForm>(f => f.Visible, f => LogIn(f, Lisi, "ls123456"));
             ui.Run(() => outlook.Click("btnContact"));
 
             Assert.Equal(new[] { "异常: 没有找到当前登录账号-lisi@corp.example对应的Outlook服务器配置,请检查!" }, ui.Messages);

@@ -87,12 +87,7 @@ namespace elrivan.Tests
         [Fact]
         public void SettingsCloseWhenTheActiveAccountIsNotTheSignedInOne()
         {
-            var ui = new Ui().When<MyLoginForm>(f => f.Visible, f =>
-            {
-                Field<AntdUI.Input>(f, "tb_mail").Text = Lisi;
-                Field<AntdUI.Input>(f, "tb_password").Text = "ls123456";
-                Field<AntdUI.Button>(f, "btn_login").PerformClick();
-            });
+            var ui = new Ui().When<MyLoginForm>(f => f.Visible, f => LogIn(f, Lisi, "ls123456"));
             ui.Run(() => outlook.Click("btnSetting"));
 
             Assert.Equal("异常: 当前活跃账户-[zhangwei@corp.example]\r\n当前登录账户-[lisi@corp.example]\r\n不一致,无法继续处理,\r\n请切换到登录账户后,再进行操作.", Assert.Single(ui.Messages));

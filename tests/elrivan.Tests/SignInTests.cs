@@ -15,8 +15,7 @@ namespace elrivan.Tests
             new Ui().When<MyLoginForm>(f => f.Visible, f =>
             {
                 Assert.Equal(Zhangwei, Field<AntdUI.Input>(f, "tb_mail").Text);
-                Field<AntdUI.Input>(f, "tb_password").Text = "zw123456";
-                Field<AntdUI.Button>(f, "btn_login").PerformClick();
+                LogIn(f, Zhangwei, "zw123456");
             }).Run(() => outlook.Click("btnreLogin"));
 
             Assert.Equal(Zhangwei, DataUtils.CurrentLoginMail);
@@ -31,10 +30,8 @@ namespace elrivan.Tests
             var ui = new Ui();
             ui.When<MyLoginForm>(f => f.Visible, f =>
             {
-                Field<AntdUI.Input>(f, "tb_password").Text = "wrong";
-                Field<AntdUI.Button>(f, "btn_login").PerformClick();
-                Field<AntdUI.Input>(f, "tb_password").Text = " ";
-                Field<AntdUI.Button>(f, "btn_login").PerformClick();
+                LogIn(f, Zhangwei, "wrong");
+                LogIn(f, Zhangwei, " ");
                 Assert.True(f.Visible);
                 Field<AntdUI.Button>(f, "btn_cancel").PerformClick();
             }).Run(() => outlook.Click("btnreLogin"));
