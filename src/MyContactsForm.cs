@@ -269,7 +269,7 @@ namespace elrivan
                         }
                         else
                         {
-                            var mails = sourceItem.To.Split(';').ToList();
+                            var mails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olTo select r.Address).ToList();
                             foreach (var m in mails)
                             { 
                                 var mail = m.Trim();
@@ -281,7 +281,10 @@ namespace elrivan
 
                             if (existMails.Count > 0)
                             {
-                                sourceItem.To = sourceItem.To.Trim().EndsWith(";") ? sourceItem.To.Trim() + String.Join(";", existMails.ToArray()) : sourceItem.To.Trim() + ";" + String.Join(";", existMails.ToArray());
+                                foreach (var mail in existMails)
+                                {
+                                    sourceItem.Recipients.Add(mail).Type = (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olTo;
+                                }
                             } 
                         }
                     }
@@ -302,7 +305,7 @@ namespace elrivan
                         }
                         else
                         {
-                            var mails = sourceItem.CC.Split(';').ToList();
+                            var mails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olCC select r.Address).ToList();
                             foreach (var m in mails)
                             {
                                 var mail = m.Trim();
@@ -314,7 +317,10 @@ namespace elrivan
 
                             if (existMails.Count > 0)
                             {
-                                sourceItem.CC = sourceItem.CC.Trim().EndsWith(";") ? sourceItem.CC.Trim() + String.Join(";", existMails.ToArray()) : sourceItem.CC.Trim() + ";" + String.Join(";", existMails.ToArray());
+                                foreach (var mail in existMails)
+                                {
+                                    sourceItem.Recipients.Add(mail).Type = (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olCC;
+                                }
                             }
                         }
                     }
@@ -335,7 +341,7 @@ namespace elrivan
                         }
                         else
                         {
-                            var mails = sourceItem.BCC.Split(';').ToList();
+                            var mails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olBCC select r.Address).ToList();
                             foreach (var m in mails)
                             {
                                 var mail = m.Trim();
@@ -347,7 +353,10 @@ namespace elrivan
 
                             if (existMails.Count > 0)
                             {
-                                sourceItem.BCC = sourceItem.BCC.Trim().EndsWith(";") ? sourceItem.BCC.Trim() + String.Join(";", existMails.ToArray()) : sourceItem.BCC.Trim() + ";" + String.Join(";", existMails.ToArray());
+                                foreach (var mail in existMails)
+                                {
+                                    sourceItem.Recipients.Add(mail).Type = (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olBCC;
+                                }
                             }
                         }
                     }

@@ -12,6 +12,8 @@ namespace Microsoft.Office.Interop.Outlook
 
     public enum OlDefaultFolders { olFolderContacts = 10 }
 
+    public enum OlMailRecipientType { olTo = 1, olCC = 2, olBCC = 3 }
+
     public class Application
     {
         private readonly Explorer explorer;
@@ -201,15 +203,19 @@ namespace Microsoft.Office.Interop.Outlook
     {
         internal MailItem(Application application) : base(application)
         {
+            Recipients = new Recipients(application);
         }
 
         internal override MAPIFolder Folder => Application.Session.Drafts;
 
-        public string To { get; set; } = "";
+        public Recipients Recipients { get; }
 
-        public string CC { get; set; } = "";
+        /// <summary>As Outlook shows them: the display names of the recipients of that kind, each written text becoming one.</summary>
+        public string To { get => Recipients.Text(OlMailRecipientType.olTo); set => Recipients.Replace(OlMailRecipientType.olTo, value); }
 
-        public string BCC { get; set; } = "";
+        public string CC { get => Recipients.Text(OlMailRecipientType.olCC); set => Recipients.Replace(OlMailRecipientType.olCC, value); }
+
+        public string BCC { get => Recipients.Text(OlMailRecipientType.olBCC); set => Recipients.Replace(OlMailRecipientType.olBCC, value); }
 
         public Account SendUsingAccount { get; set; }
 
@@ -224,6 +230,55 @@ namespace Microsoft.Office.Interop.Outlook
         public object Copy()
         {
             return new MailItem(Application) { To = To, CC = CC, BCC = BCC, SendUsingAccount = SendUsingAccount };
+        }
+    }
+
+    public class Recipient
+    {
+        public string Address { get; internal set; }
+
+        /// <summary>The name of the contact with this address, else the text as written.</summary>
+        public string Name { get; internal set; }
+
+        public int Type { get; set; }
+    }
+
+    public class Recipients : IEnumerable
+    {
+        private readonly Application application;
+        private readonly List<Recipient> list = new List<Recipient>();
+
+        internal Recipients(Application application)
+        {
+            this.application = application;
+        }
+
+        /// <summary>A recipient of the text, a To one unless its Type is set.</summary>
+        public Recipient Add(string name)
+        {
+            var contact = application.Session.GetDefaultFolder(OlDefaultFolders.olFolderContacts).Items.Find("[Email1Address] = '" + name.Replace("'", "''") + "'") as ContactItem;
+            var recipient = new Recipient { Address = name, Name = contact?.FullName ?? name, Type = (int)OlMailRecipientType.olTo };
+            list.Add(recipient);
+            return recipient;
+        }
+
+        internal string Text(OlMailRecipientType type)
+        {
+            return string.Join(";", list.Where(r => r.Type == (int)type).Select(r => r.Name));
+        }
+
+        internal void Replace(OlMailRecipientType type, string text)
+        {
+            list.RemoveAll(r => r.Type == (int)type);
+            foreach (var name in text.Split(';').Select(n => n.Trim()).Where(n => n != ""))
+            {
+                Add(name).Type = (int)type;
+            }
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return list.GetEnumerator();
         }
     }
 

@@ -147,6 +147,10 @@ namespace elrivan.Tests
         [Fact]
         public void ConfirmAppendsTheListsToTheDraftSkippingAddressesAlreadyThere()
         {
+            var known = (ContactItem)outlook.App.CreateItem(OlItemType.olContactItem);
+            known.Email1Address = "zhaolei@corp.example";
+            known.FullName = "赵磊";
+            known.Save();
             var ui = new Ui();
             MailItem draft = null;
             bool closedOk = false;
@@ -178,7 +182,7 @@ namespace elrivan.Tests
                 "出错了2: 该窗口必须在Outlook激活[写邮件]窗体,才能正常使用,请先点击[新建电子邮件],再打开邮箱插件",
                 "出错了1: 该窗口必须在Outlook激活[写邮件]窗体,才能正常使用,请先点击[新建电子邮件],再打开邮箱插件" }, ui.Messages);
             Assert.True(closedOk);
-            Assert.Equal("zhaolei@corp.example;chenjing@corp.example;zhangwei@corp.example", draft.To);
+            Assert.Equal("赵磊;chenjing@corp.example;zhangwei@corp.example", draft.To);
             Assert.Equal("boss@corp.example;liuyang@corp.example;lisi@corp.example", draft.CC);
             Assert.Equal("", draft.BCC);
         }
