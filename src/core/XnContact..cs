@@ -481,8 +481,8 @@ namespace elrivan.core
                 }
             }
 
-            // 构建过滤后的父子关系（一次遍历完成）
-            foreach (var entry in nodeMap)
+            // 构建过滤后的父子关系（一次遍历完成,倒序使子节点先于父节点连好）
+            foreach (var entry in nodeMap.Reverse())
             {
                 InnerList originalNode = entry.Key;
                 InnerList filteredNode = entry.Value;
@@ -500,7 +500,7 @@ namespace elrivan.core
                 }
             }
 
-            return nodeMap[originalList]; // 直接返回根节点的过滤结果
+            return nodeMap.TryGetValue(originalList, out var filteredRoot) ? filteredRoot : null; // 直接返回根节点的过滤结果,根节点为空时没有结果
         }
 
         public static List<string> GetCheckedNodesNonRecursive_ForAntdUI(Tree treeView)

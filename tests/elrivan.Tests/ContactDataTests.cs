@@ -26,5 +26,16 @@ namespace elrivan.Tests
             Assert.Contains(organization.SubLists.SelectMany(l => l.Entries), e => e.Job != null && e.Signature != null);
             Assert.Equal(54, XnContact.GetMailDictFromContacts(reply).Count);
         }
+
+        [Fact]
+        public void FilteringByAddressKeepsMatchesUnderGroupsWithNoneOfTheirOwnAndGivesNothingForAnEmptyGroup()
+        {
+            var reply = xmlutil.Deserialize(Mocks1.XmlData);
+            reply.Lists.ForEach(XnContact.TraverseInnerListBottomUp);
+
+            var organization = XnContact.FilterEntriesByEmail_NonRecursive(reply.Lists[0], "user331@");
+            Assert.Equal("user331@corp.example", organization.SubLists.Single().SubLists.Single().Entries.Single().Uri);
+            Assert.Null(XnContact.FilterEntriesByEmail_NonRecursive(reply.Lists[1].SubLists[1], "user331@"));
+        }
     }
 }
