@@ -167,7 +167,7 @@ namespace elrivan.core
                 current.DisplayName = WebUtility.HtmlDecode(current.DisplayName.Trim());
                 foreach (var item in current.Entries)
                 {
-                    item.DisplayName = WebUtility.HtmlDecode(item.DisplayName.Trim());
+                    item.DisplayName = WebUtility.HtmlDecode(item.DisplayName?.Trim());
                     if (!string.IsNullOrWhiteSpace(item.Uri))
                     {
                         item.Uri = WebUtility.HtmlDecode(item.Uri.Trim());
@@ -579,7 +579,7 @@ namespace elrivan.core
                             Entry entry = new Entry();
                             entry.Uri = linkman.emailaddress.Trim();
                             entry.Email = linkman.emailaddress.Trim();
-                            entry.DisplayName = linkman.displayname.Trim();
+                            entry.DisplayName = linkman.displayname?.Trim();
 
                             innerListItem.Entries.Add(entry);
                         }

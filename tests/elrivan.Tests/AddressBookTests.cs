@@ -36,8 +36,8 @@ namespace elrivan.Tests
             Assert.Equal("示例科技有限公司[研发部[zhangwei@corp.example zhaolei@corp.example chenjing@corp.example] "
                 + "市场部[lisi@corp.example liuyang@corp.example] wangzong@corp.example] 普通邮件列表[all@corp.example] "
                 + "部门邮件列表[rd@corp.example market@corp.example] 智能邮件列表[newcomers@corp.example]", org);
-            Assert.Equal("外部联系人[供应商[sales@supplier.example o'brien@supplier.example]]", person);
-            Assert.Equal("我的好友[老同学[wangfang@school.example sunhao@school.example] 客户[buyer@client.example]]", buddy);
+            Assert.Equal("外部联系人[供应商[sales@supplier.example o'brien@supplier.example info@supplier.example]]", person);
+            Assert.Equal("我的好友[老同学[wangfang@school.example sunhao@school.example] 客户[buyer@client.example noname@client.example]]", buddy);
         }
 
         [Fact]

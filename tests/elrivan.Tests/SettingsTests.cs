@@ -50,7 +50,7 @@ namespace elrivan.Tests
             Assert.Equal(1F, ring);
             Assert.Equal("True,False,True", restored);
             Assert.Equal(new[] { "buyer@client.example", "chenjing@corp.example", "lisi@corp.example", "liuyang@corp.example",
-                "sunhao@school.example", "wangfang@school.example", "wangzong@corp.example", "zhangwei@corp.example",
+                "noname@client.example", "sunhao@school.example", "wangfang@school.example", "wangzong@corp.example", "zhangwei@corp.example",
                 "zhaolei@corp.example" }, outlook.Contacts().OrderBy(c => c, StringComparer.Ordinal));
         }
 
