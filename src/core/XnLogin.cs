@@ -58,7 +58,7 @@ namespace elrivan.core
         {
             var md5_password = CryptUtil.CalculateMD5(password.Trim());
             var result = XnMailApi.LoginSoldetiaMail(user, md5_password);
-            return true;
+            return result;
         }
     }
 }
