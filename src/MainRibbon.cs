@@ -154,15 +154,16 @@ namespace elrivan
                     var mailItem = inspector.CurrentItem as Microsoft.Office.Interop.Outlook.MailItem;
                     if (mailItem != null)//写邮件窗体
                     {
-                        mFlag_mailItem = true;
+                        // 发件账户已指定且不是当前登录账户时,标志保持false,弹出下面的错误
+                        mFlag_mailItem = mailItem.SendUsingAccount == null || mailItem.SendUsingAccount.SmtpAddress.Equals(DataUtils.CurrentLoginMail, StringComparison.OrdinalIgnoreCase);
                     }
                     else
                     {
-                        // Here the flag stays false, so after this message the "no matching
-                        // account" message below is shown as well.
+                        // Only this message is shown; the address book is not opened.
                         System.Windows.Forms.MessageBox.Show("请在[写邮件]界面,打开通讯录,才能正常使用","错误",
                        System.Windows.Forms.MessageBoxButtons.OK,
                        System.Windows.Forms.MessageBoxIcon.Error);
+                        return;
                     }
                 }
 
