@@ -10,7 +10,7 @@ namespace elrivan.Tests
         [Fact]
         public void TheWebmailsSampleReplyReadsIntoTheFullTree()
         {
-            var reply = xmlutil.Deserialize(Mocks1.XmlData);
+            var reply = xmlutil.Deserialize(Mocks.XmlData);
             reply.Lists.ForEach(XnContact.TraverseInnerListBottomUp);
 
             Assert.Equal(new[] { "organization", "extcontacts", "mybuddys" }, reply.Lists.Select(l => l.Name));
@@ -30,7 +30,7 @@ namespace elrivan.Tests
         [Fact]
         public void FilteringByAddressKeepsMatchesUnderGroupsWithNoneOfTheirOwnAndGivesNothingForAnEmptyGroup()
         {
-            var reply = xmlutil.Deserialize(Mocks1.XmlData);
+            var reply = xmlutil.Deserialize(Mocks.XmlData);
             reply.Lists.ForEach(XnContact.TraverseInnerListBottomUp);
 
             var organization = XnContact.FilterEntriesByEmail_NonRecursive(reply.Lists[0], "user331@");

@@ -8,13 +8,13 @@ namespace elrivan.utils
     /// it would make a standard XML parser reject the document. The blank lines after the closing
     /// root tag are allowed, because XML permits whitespace after the root element.
     /// </summary>
-    public class Mocks1
+    public class Mocks
     {
         /// <summary>
         /// The constructor does nothing. XmlData is static, so it can be read without creating an
         /// instance.
         /// </summary>
-        public Mocks1()
+        public Mocks()
         {
         }
 
