@@ -55,7 +55,7 @@ namespace elrivan
         private ListView listView_org_bcc;
         private AntdUI.Panel panel_org_bcc_clear;
         private AntdUI.Button btn_org_bcc_clear;
-        private AntdUI.Label label_org_bcc_clear;
+        private AntdUI.Label label_org_bcc;
         private AntdUI.Button btn_org_addtocclist;
         private AntdUI.Button btn_org_remove_from_cclist;
         private AntdUI.Button btn_org_add_to_bcclist;
@@ -653,9 +653,7 @@ namespace elrivan
         {
             try
             {
-                // label_org_bcc_clear is the label of the org BCC list, and all four handlers of
-                // that list use it.
-                MyContactFormHelper.ClearListView_ForAntdUI(this.listView_org_bcc, this.label_org_bcc_clear, "暗送人-({0})");
+                MyContactFormHelper.ClearListView_ForAntdUI(this.listView_org_bcc, this.label_org_bcc, "暗送人-({0})");
             }
             catch (Exception ex)
             {
@@ -704,7 +702,7 @@ namespace elrivan
             try
             {
                 // The same label and format as the other org BCC handlers.
-                MyContactFormHelper.AddSelectedNodesToListBox_ForAntdUI(this.treeView_org, listView_org_bcc, this.label_org_bcc_clear, "暗送人-({0})");
+                MyContactFormHelper.AddSelectedNodesToListBox_ForAntdUI(this.treeView_org, listView_org_bcc, this.label_org_bcc, "暗送人-({0})");
             }
             catch (Exception ex)
             {
@@ -717,7 +715,7 @@ namespace elrivan
         {
             try
             {
-                MyContactFormHelper.RemoveSelectedItemFromListBox_ForAntdUI(this.listView_org_bcc, this.label_org_bcc_clear, "暗送人-({0})");
+                MyContactFormHelper.RemoveSelectedItemFromListBox_ForAntdUI(this.listView_org_bcc, this.label_org_bcc, "暗送人-({0})");
             }
             catch (Exception ex)
             {
@@ -747,7 +745,7 @@ namespace elrivan
         {
             try
             {
-                MyContactFormHelper.ListBoxItem_DoubleClick_ForAntdUI(this.listView_org_bcc, e, this.label_org_bcc_clear, "暗送人-({0})");
+                MyContactFormHelper.ListBoxItem_DoubleClick_ForAntdUI(this.listView_org_bcc, e, this.label_org_bcc, "暗送人-({0})");
             }
             catch (Exception ex)
             {
@@ -1279,7 +1277,7 @@ namespace elrivan
             this.listView_org_bcc = new ListView();
             this.panel_org_bcc_clear = new AntdUI.Panel();
             this.btn_org_bcc_clear = new AntdUI.Button();
-            this.label_org_bcc_clear = new AntdUI.Label();
+            this.label_org_bcc = new AntdUI.Label();
             this.panel_org_cc_list = new AntdUI.Panel();
             this.listView_org_CC = new ListView();
             this.panel_org_cc_clear = new AntdUI.Panel();
@@ -1559,7 +1557,7 @@ namespace elrivan
             // panel_org_bcc_clear
             // 
             this.panel_org_bcc_clear.Controls.Add(this.btn_org_bcc_clear);
-            this.panel_org_bcc_clear.Controls.Add(this.label_org_bcc_clear);
+            this.panel_org_bcc_clear.Controls.Add(this.label_org_bcc);
             this.panel_org_bcc_clear.Dock = DockStyle.Top;
             this.panel_org_bcc_clear.Location = new Point(3, 515);
             this.panel_org_bcc_clear.Name = "panel_org_bcc_clear";
@@ -1578,13 +1576,13 @@ namespace elrivan
             this.btn_org_bcc_clear.Type = AntdUI.TTypeMini.Warn;
             this.btn_org_bcc_clear.Click += new EventHandler(this.btn_org_bcc_clear_Click);
             // 
-            // label_org_bcc_clear
+            // label_org_bcc
             // 
-            this.label_org_bcc_clear.Location = new Point(3, 11);
-            this.label_org_bcc_clear.Name = "label_org_bcc_clear";
-            this.label_org_bcc_clear.Size = new Size(171, 23);
-            this.label_org_bcc_clear.TabIndex = 0;
-            this.label_org_bcc_clear.Text = "暗送人-(0)";
+            this.label_org_bcc.Location = new Point(3, 11);
+            this.label_org_bcc.Name = "label_org_bcc";
+            this.label_org_bcc.Size = new Size(171, 23);
+            this.label_org_bcc.TabIndex = 0;
+            this.label_org_bcc.Text = "暗送人-(0)";
             // 
             // panel_org_cc_list
             // 
