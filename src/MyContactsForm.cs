@@ -219,8 +219,8 @@ namespace elrivan
         {
             Application app = CurrentUtil.GetCurrentApplication();
 
-            var inspectorX = app.ActiveInspector();
-            if (inspectorX != null)
+            var inspector = app.ActiveInspector();
+            if (inspector != null)
             {
                 // This check runs before the current item is read, so with no selections the
                 // warning is shown even when the item is not a mail.
@@ -235,7 +235,7 @@ namespace elrivan
 
                 // Anything other than a MailItem in the compose window gets the "出错了1" message,
                 // while no inspector at all gets "出错了2". In both cases the dialog stays open.
-                var sourceItem = inspectorX.CurrentItem as Microsoft.Office.Interop.Outlook.MailItem;
+                var sourceItem = inspector.CurrentItem as Microsoft.Office.Interop.Outlook.MailItem;
                 if (sourceItem != null)
                 {
                     // 强制保存一下草稿状态, 多次运行发现如果不保存, 不能更改邮件属性, COM对象分离异常
@@ -260,28 +260,28 @@ namespace elrivan
                     // through leaves the earlier fields already changed and the dialog still open.
                     if (lbto.Items != null && lbto.Items.Count > 0)
                     {
-                        var existMails = (from ListViewItem item in lbto.Items select item.Text).ToList();
-                        System.Diagnostics.Debug.WriteLine(String.Join(";", existMails));
+                        var pickedMails = (from ListViewItem item in lbto.Items select item.Text).ToList();
+                        System.Diagnostics.Debug.WriteLine(String.Join(";", pickedMails));
 
                         if (string.IsNullOrWhiteSpace(sourceItem.To))
                         {
-                            sourceItem.To = String.Join(";", existMails.ToArray());
+                            sourceItem.To = String.Join(";", pickedMails);
                         }
                         else
                         {
-                            var mails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olTo select r.Address).ToList();
-                            foreach (var m in mails)
+                            var draftMails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olTo select r.Address).ToList();
+                            foreach (var m in draftMails)
                             { 
                                 var mail = m.Trim();
-                                if ( existMails.Contains(mail))
+                                if ( pickedMails.Contains(mail))
                                 {
-                                    existMails.Remove(mail);
+                                    pickedMails.Remove(mail);
                                 }
                             }
 
-                            if (existMails.Count > 0)
+                            if (pickedMails.Count > 0)
                             {
-                                foreach (var mail in existMails)
+                                foreach (var mail in pickedMails)
                                 {
                                     sourceItem.Recipients.Add(mail).Type = (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olTo;
                                 }
@@ -296,28 +296,28 @@ namespace elrivan
                     // Same merge as the To block, applied to CC with the CC list.
                     if (lbcc.Items != null && lbcc.Items.Count > 0)
                     {
-                        var existMails = (from ListViewItem item in lbcc.Items select item.Text).ToList();
-                        System.Diagnostics.Debug.WriteLine(String.Join(";", existMails));
+                        var pickedMails = (from ListViewItem item in lbcc.Items select item.Text).ToList();
+                        System.Diagnostics.Debug.WriteLine(String.Join(";", pickedMails));
 
                         if (string.IsNullOrWhiteSpace(sourceItem.CC))
                         {
-                            sourceItem.CC = String.Join(";", existMails.ToArray());
+                            sourceItem.CC = String.Join(";", pickedMails);
                         }
                         else
                         {
-                            var mails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olCC select r.Address).ToList();
-                            foreach (var m in mails)
+                            var draftMails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olCC select r.Address).ToList();
+                            foreach (var m in draftMails)
                             {
                                 var mail = m.Trim();
-                                if (existMails.Contains(mail))
+                                if (pickedMails.Contains(mail))
                                 {
-                                    existMails.Remove(mail);
+                                    pickedMails.Remove(mail);
                                 }
                             }
 
-                            if (existMails.Count > 0)
+                            if (pickedMails.Count > 0)
                             {
-                                foreach (var mail in existMails)
+                                foreach (var mail in pickedMails)
                                 {
                                     sourceItem.Recipients.Add(mail).Type = (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olCC;
                                 }
@@ -332,28 +332,28 @@ namespace elrivan
                     // Same merge as the To block, applied to BCC with the BCC list.
                     if (lbbcc.Items != null && lbbcc.Items.Count > 0)
                     {
-                        var existMails = (from ListViewItem item in lbbcc.Items select item.Text).ToList();
-                        System.Diagnostics.Debug.WriteLine(String.Join(";", existMails));
+                        var pickedMails = (from ListViewItem item in lbbcc.Items select item.Text).ToList();
+                        System.Diagnostics.Debug.WriteLine(String.Join(";", pickedMails));
 
                         if (string.IsNullOrWhiteSpace(sourceItem.BCC))
                         {
-                            sourceItem.BCC = String.Join(";", existMails.ToArray());
+                            sourceItem.BCC = String.Join(";", pickedMails);
                         }
                         else
                         {
-                            var mails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olBCC select r.Address).ToList();
-                            foreach (var m in mails)
+                            var draftMails = (from Microsoft.Office.Interop.Outlook.Recipient r in sourceItem.Recipients where r.Type == (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olBCC select r.Address).ToList();
+                            foreach (var m in draftMails)
                             {
                                 var mail = m.Trim();
-                                if (existMails.Contains(mail))
+                                if (pickedMails.Contains(mail))
                                 {
-                                    existMails.Remove(mail);
+                                    pickedMails.Remove(mail);
                                 }
                             }
 
-                            if (existMails.Count > 0)
+                            if (pickedMails.Count > 0)
                             {
-                                foreach (var mail in existMails)
+                                foreach (var mail in pickedMails)
                                 {
                                     sourceItem.Recipients.Add(mail).Type = (int)Microsoft.Office.Interop.Outlook.OlMailRecipientType.olBCC;
                                 }
