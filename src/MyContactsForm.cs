@@ -181,11 +181,11 @@ namespace elrivan
              * 则 Microsoft.Office.Interop.Outlook.Application  当前活跃账户 是已切换后的账户, 
              * 不是 [联系人管理器-我的通讯录] 打开时 当初进入时候的账户, 账户不一致导致组件停用。                 
              */
-            var currentMail2 = CurrentUtil.GetCurrentAccount();
+            var currentAccount = CurrentUtil.GetCurrentAccount();
             // Compared ignoring case. On a mismatch the dialog warns and closes without loading
             // any contact data, so no book is fetched for the wrong account. The check runs only
             // when the form is first shown; confirming later does not repeat it.
-            if (!currentMail2.Equals(DataUtils.CurrentLoginMail, StringComparison.OrdinalIgnoreCase))
+            if (!currentAccount.Equals(DataUtils.CurrentLoginMail, StringComparison.OrdinalIgnoreCase))
             {
                 Invoke(new Action(() =>
                 {
@@ -196,7 +196,7 @@ namespace elrivan
 
                 AntdUIutil.MessageBox(this,
                    "异常",
-                   $"当前活跃账户-[{currentMail2}]\r\n当前登录账户-[{DataUtils.CurrentLoginMail}]\r\n不一致,无法继续处理,\r\n请切换到登录账户后,再进行操作.",
+                   $"当前活跃账户-[{currentAccount}]\r\n当前登录账户-[{DataUtils.CurrentLoginMail}]\r\n不一致,无法继续处理,\r\n请切换到登录账户后,再进行操作.",
                    AntdUI.TType.Warn);
 
                 this.Close();
@@ -513,10 +513,8 @@ namespace elrivan
             {
                 AntdUI.Spin.open(this, "正在检索数据...", config =>
                 {
-                    // The keyword is read from the search box again when the search is called
-                    // below.
                     var _mailLists = new List<InnerList>();
-                    var _worKeyword = this.tbOrgSearch.Text.Trim();
+                    var _keyword = this.tbOrgSearch.Text.Trim();
 
                     // key org 企业通讯录
                     var rootNode = DataUtils.GlobalContactsData.Lists.Where(q => q.Name.Trim().ToLower().Equals(DataUtils.Org_idx, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
@@ -546,7 +544,7 @@ namespace elrivan
                         _mailLists.Add(innerList);
                     }
 
-                    MyContactFormHelper.SearchTreeView_ForAntdUI(this.treeView_org, this.tbOrgSearch.Text.Trim(), _mailLists);
+                    MyContactFormHelper.SearchTreeView_ForAntdUI(this.treeView_org, _keyword, _mailLists);
 
                 }, () => { });
             }
@@ -790,7 +788,7 @@ namespace elrivan
                 AntdUI.Spin.open(this, AntdUI.Localization.Get("Loading2", "正在检索个人通讯录里数据..."), config =>
                 {
                     var _mailLists = new List<InnerList>();
-                    var _worKeyword = this.tbPersonSearch.Text.Trim();
+                    var _keyword = this.tbPersonSearch.Text.Trim();
 
                     // key person 外部通讯录
                     var rootNode = DataUtils.GlobalContactsData.Lists.Where(q => q.Name.Trim().ToLower().Equals(DataUtils.Person_idx, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
@@ -799,7 +797,7 @@ namespace elrivan
                         _mailLists.Add(rootNode);
                     }
 
-                    MyContactFormHelper.SearchTreeView_ForAntdUI(this.treeView_Person, _worKeyword, _mailLists);
+                    MyContactFormHelper.SearchTreeView_ForAntdUI(this.treeView_Person, _keyword, _mailLists);
                 }, () => { });
             }
             catch (SystemException ex)
@@ -1025,7 +1023,7 @@ namespace elrivan
                 AntdUI.Spin.open(this, AntdUI.Localization.Get("Loading2", "正在检索伙伴通讯录里数据..."), config =>
                 {
                     var _mailLists = new List<InnerList>();
-                    var _worKeyword = this.tbBuddySearch.Text.Trim();
+                    var _keyword = this.tbBuddySearch.Text.Trim();
 
                     // key buddy 伙伴通讯录
                     var rootNode = DataUtils.GlobalContactsData.Lists.Where(q => q.Name.Trim().ToLower().Equals(DataUtils.Buddy_idx, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
@@ -1034,7 +1032,7 @@ namespace elrivan
                         _mailLists.Add(rootNode);
                     }
 
-                    MyContactFormHelper.SearchTreeView_ForAntdUI(this.treeView_Buddy, _worKeyword, _mailLists);
+                    MyContactFormHelper.SearchTreeView_ForAntdUI(this.treeView_Buddy, _keyword, _mailLists);
 
                 }, () => { });
             }
