@@ -37,15 +37,14 @@ namespace elrivan
                     this.Close();
                     return;
                 }
-                string ad = CurrentUtil.GetAddinDirectory();
-                string dd = System.IO.Path.Combine(ad, DataUtils.logpath);
+                string addinpath = CurrentUtil.GetAddinDirectory();
+                string logpath = System.IO.Path.Combine(addinpath, DataUtils.logpath);
                 // The log folder is created only if it is missing, so this log line is written
                 // only on first creation.
-                if (!System.IO.Directory.Exists(dd))
+                if (!System.IO.Directory.Exists(logpath))
                 {
-                    System.IO.Directory.CreateDirectory(dd);
-                    string mail = DataUtils.CurrentLoginMail;
-                    ElnevioLog.WriteLog_day(mail + " - 创建日志路径成功.");
+                    System.IO.Directory.CreateDirectory(logpath);
+                    ElnevioLog.WriteLog_day(DataUtils.CurrentLoginMail + " - 创建日志路径成功.");
                 }
             }
             catch (Exception)
