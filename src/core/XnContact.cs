@@ -16,9 +16,8 @@ namespace elrivan.core
     /// </summary>
     public class XnContact
     {
-        public static ResourceLists GetMailContacts(string currentMail)
+        public static ResourceLists GetMailContacts(string mail)
         {
-            string mail = currentMail;
             // 获取对应的认证令牌
             string token = elrivan.utils.CurrentUtil.GetCurrentToken(mail);
             // 读取通讯录

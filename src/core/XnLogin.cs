@@ -57,8 +57,7 @@ namespace elrivan.core
         public static bool LoginSoldetiaMail(string user, string password)
         {
             var md5_password = CryptUtil.CalculateMD5(password.Trim());
-            var result = XnMailApi.LoginSoldetiaMail(user, md5_password);
-            return result;
+            return XnMailApi.LoginSoldetiaMail(user, md5_password);
         }
     }
 }
